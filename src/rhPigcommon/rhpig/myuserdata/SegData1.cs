@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Grasshopper.Kernel.Types;
+using Grasshopper.Kernel;
+using Rhino.DocObjects;
+using Rhino.Commands;
+using Rhino.DocObjects.Custom;
+using Rhino.Display;
+using Rhino.Geometry;
+using Grasshopper.Kernel.Data;
+
+namespace Unit.rhPigcommon.rhpig.myuserdata
+{
+    /// <summary>
+    /// Rhino matches saved user data to a class by this GUID, so it must stay fixed for existing
+    /// files to load into this class.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("691770CB-079D-49c7-9798-46F24B4DEE15")]
+    public class SegData1 : UserData
+    {
+        string name;
+
+        string modelname;
+
+        Point3d pt;
+
+        GeometryBase geoBase;
+
+        Plane pln;
+
+        Vector3d normvec;
+
+        Mesh mesh;
+
+        Guid _nametag;
+
+
+    }
+
+}
