@@ -26,5 +26,9 @@ namespace Unit.My {
         private static readonly ThreadSafeObjectProvider<MyApplication> m_AppObjectProvider;
         private static readonly ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User> m_UserObjectProvider;
         private static readonly ThreadSafeObjectProvider<MyWebServices> m_MyWebServicesObjectProvider;
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        internal sealed class MyWebServices {
+        }
     }
 }

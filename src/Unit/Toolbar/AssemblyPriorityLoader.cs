@@ -38,5 +38,19 @@ namespace Unit.Unit.Toolbar
             MarshalAs(UnmanagedType.VBByRefStr)] 
             ref string lpFileName,
             long nSize);
+
+        /// <summary>
+        /// Called once by the host before the plug-in's components load: sets the tab names and
+        /// exposure and creates the icon dictionary that look-ups read.
+        /// </summary>
+        public override GH_LoadingInstruction PriorityLoad()
+        {
+            TabName = typeof(AssemblyPriorityLoader).Assembly.GetName().Name;
+            ChTabname1 = TabName + "1";
+            ChTabname2 = TabName + "2";
+            proTab = GH_Exposure.primary;
+            IcodicReal = new Dictionary<string, Bitmap>();
+            return GH_LoadingInstruction.Proceed;
+        }
     } 
 }

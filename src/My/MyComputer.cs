@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using Microsoft.VisualBasic.Devices;
+
+namespace Unit.My
+{
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal class MyComputer : Computer
+    {
+    }
+}
