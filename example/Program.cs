@@ -1,9 +1,11 @@
 // Does the host's part of loading the plug-in and no more: loads the built Unit.dll, finds its
-// GH_AssemblyPriority subclass by base type, calls PriorityLoad() and prints what it set.
+// GH_AssemblyPriority subclass by base type, calls PriorityLoad() and prints what it set; then
+// opens the plug-in's screen ScrewFrm, which no component in the plug-in opens.
 using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Grasshopper.Kernel;
 
 namespace Example
@@ -30,6 +32,7 @@ namespace Example
             {
                 Console.WriteLine(field + ": " + priority.GetType().GetField(field).GetValue(null));
             }
+            Application.Run((Form)Activator.CreateInstance(plugin.GetType("Unit.ScrewFrm")));
         }
     }
 }
