@@ -1,12 +1,13 @@
 // Does the host's part of loading the plug-in and no more: loads the built Unit.dll, finds its
-// GH_AssemblyPriority subclass by base type, calls PriorityLoad() and prints what it set; then
-// opens the plug-in's screen ScrewFrm, which no component in the plug-in opens.
+// GH_AssemblyPriority subclass by base type, calls PriorityLoad() and prints what it set and the
+// network state that the plug-in reads; then opens the plug-in's screen ScrewFrm, which no component in the plug-in opens.
 using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Grasshopper.Kernel;
+using Unit.rhPigcommon;
 
 namespace Example
 {
@@ -32,6 +33,8 @@ namespace Example
             {
                 Console.WriteLine(field + ": " + priority.GetType().GetField(field).GetValue(null));
             }
+            bool connected = CheckNetwork.InternetGetConnectedState(out int flags, 0);
+            Console.WriteLine("Network connected: " + connected + " (flags " + flags + ")");
             Application.Run((Form)Activator.CreateInstance(plugin.GetType("Unit.ScrewFrm")));
         }
     }
