@@ -1,6 +1,7 @@
 // Does the host's part of loading the plug-in and no more: loads the built Unit.dll, finds its
 // GH_AssemblyPriority subclass by base type, calls PriorityLoad() and prints what it set and the
-// network state that the plug-in reads; then opens the plug-in's screen ScrewFrm, which no component in the plug-in opens.
+// network state that the plug-in reads; then opens the plug-in's screen ScrewFrm, which no
+// component in the plug-in opens.
 using System;
 using System.IO;
 using System.Linq;
