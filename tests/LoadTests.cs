@@ -1,5 +1,8 @@
+using System;
 using System.Drawing;
+using System.Linq;
 using Grasshopper.Kernel;
+using Rhino.DocObjects.Custom;
 using Unit.Unit.Toolbar;
 using Xunit;
 
@@ -15,6 +18,14 @@ namespace Unit.Tests
             Assert.Equal(GH_LoadingInstruction.Proceed, priority.PriorityLoad());
             Assert.Equal("Unit", AssemblyPriorityLoader.TabName);
             Assert.False(AssemblyPriorityLoader.IcodicReal.TryGetValue("missing", out Bitmap _));
+        }
+
+        [Fact]
+        public void EachUserDataClassHasItsOwnGuid()
+        {
+            Type[] userData = typeof(AssemblyPriorityLoader).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(UserData))).ToArray();
+
+            Assert.Equal(userData.Length, userData.Select(t => t.GUID).Distinct().Count());
         }
     }
 }

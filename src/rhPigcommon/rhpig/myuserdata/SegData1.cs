@@ -13,10 +13,10 @@ using Grasshopper.Kernel.Data;
 namespace Unit.rhPigcommon.rhpig.myuserdata
 {
     /// <summary>
-    /// Rhino matches saved user data to a class by this GUID, so it must stay fixed for existing
-    /// files to load into this class.
+    /// Rhino matches saved user data to a class by this GUID, so it must be this class's own, not
+    /// SegData's, and stay fixed for existing files to load into this class.
     /// </summary>
-    [System.Runtime.InteropServices.Guid("691770CB-079D-49c7-9798-46F24B4DEE15")]
+    [System.Runtime.InteropServices.Guid("365FEB03-F458-4A38-A034-2602ED1B492A")]
     public class SegData1 : UserData
     {
         string name;
