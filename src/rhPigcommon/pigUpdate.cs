@@ -20,14 +20,14 @@ namespace Unit.rhPigcommon
         /// connection flags.
         /// </summary>
         [DllImport("wininet.dll")]
-        public extern static bool InternetGetConnectedState(out int conState, int reder);
+        public extern static bool InternetGetConnectedState(out int conState, int reserved);
     }
 
 
     public class pigUpdate
     {
 
-        [DllImport("wininet.dll")] public extern static bool InternetGetConnectedState(out int conState, int reder);
+        [DllImport("wininet.dll")] public extern static bool InternetGetConnectedState(out int conState, int reserved);
 
 
         /// <summary>
