@@ -34,7 +34,7 @@ namespace Unit.Unit.Toolbar
         public static Dictionary<string, Bitmap> IcodicReal;
         [DllImport("kernel32", EntryPoint = "GetModuleFileNameA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern long GetModuleFileName(
-            long hwnd, [
+            long hModule, [
             MarshalAs(UnmanagedType.VBByRefStr)] 
             ref string lpFileName,
             long nSize);
